@@ -50,8 +50,62 @@ namespace FFGaldavik.FFServiceReference {
         [System.Runtime.Serialization.EnumMemberAttribute()]
         Unregistered = 3,
     }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="DecisionRule", Namespace="http://schemas.datacontract.org/2004/07/FF.Data.Enums")]
+    public enum DecisionRule : int {
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        Hold = 0,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        Buy = 1,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        Sell = 2,
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="ExchangeNameEnum", Namespace="http://schemas.datacontract.org/2004/07/FF.Data.Enums")]
+    public enum ExchangeNameEnum : int {
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        Forex = 0,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        NYSE = 1,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        NASDAQ = 2,
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="InstrumentType", Namespace="http://schemas.datacontract.org/2004/07/FF.Data.Enums")]
+    public enum InstrumentType : int {
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        Forex = 0,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        Stock = 1,
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="ClientAgentType", Namespace="http://schemas.datacontract.org/2004/07/FF.Data.Enums")]
+    public enum ClientAgentType : int {
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        Desktop = 0,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        Web = 1,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        Mobile = 2,
+    }
 }
 namespace FFGaldavik.FFServiceReference {
+    using ObteTro.FFServiceReference;
     
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]

@@ -1,6 +1,7 @@
 namespace ObteTro.FFServiceReference {
     using System.Runtime.Serialization;
     using System;
+    using FFGaldavik.FFServiceReference;
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
     [System.Runtime.Serialization.DataContractAttribute(Name="Period", Namespace="http://schemas.datacontract.org/2004/07/FF.Entities.Fx")]

@@ -2,11 +2,12 @@ namespace ObteTro.FFServiceReference
 {
     using System.Collections.Generic;
     using System;
+    using FFGaldavik.FFServiceReference;
     
     
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    public class RemoteMarketDataProviderClient : System.ServiceModel.ClientBase<ObteTro.FFServiceReference.IRemoteMarketDataProvider>, ObteTro.FFServiceReference.IRemoteMarketDataProvider {
+    public class RemoteMarketDataProviderClient : System.ServiceModel.ClientBase<ObteTro.FFServiceReference.IRemoteMarketDataProvider>, ObteTro.FFServiceReference.IRemoteMarketDataProvider, ObteTro.IFFservice {
         
         public RemoteMarketDataProviderClient() {
         }
@@ -153,6 +154,10 @@ namespace ObteTro.FFServiceReference
         
         public System.Threading.Tasks.Task<UserStatus> VerifyAsync(string email, string password) {
             return base.Channel.VerifyAsync(email, password);
+        }
+        
+        ObteTro.UserStatus ObteTro.IFFservice.Verify(string email, string encryptedPassword) {
+            return (ObteTro.UserStatus)(int)this.Verify(email, encryptedPassword);
         }
         
         public SupportSymbolResultPoco GetIsSymbolSupported(string symbol) {
