@@ -230,7 +230,7 @@ public class MarketDataService : FFGaldavik.FFServiceReference.IRemoteMarketData
             PredictedClose = (float)next.BidClose,
             Probability = (float)Rises(series),
             StrategyForToday = Decisions(series, 1).LastOrDefault()?.Rule ?? DecisionRule.Hold,
-            VectorForToday = (float)Rates(series, (_, i) => i == series.Count - 1)[0].BidChange,
+            VectorForToday = (float)Rate(last, series.Count > 1 ? series[^2] : null).BidChange,
             company = new CompanyRecord
             {
                 Symbol = symbol,
