@@ -1,5 +1,5 @@
 // A stand-in for the FF remote market-data service, not the service itself: it implements the project's own
-// contract FFGaldavik.FFServiceReference.IRemoteMarketDataProvider (part 002's contract is a subset of it) and
+// contract FFGaldavik.FFServiceReference.IRemoteMarketDataProvider (the ObteTro part's contract is a subset of it) and
 // answers from its bars and the call's arguments. Forecasts carry the last change forward; decisions follow the
 // close. Verify and VerifyAgent, the service's sign-in and licence check, are not rebuilt: they refuse everyone.
 using FFGaldavik.FFServiceReference;

@@ -9,7 +9,7 @@ using Xunit;
 namespace FFServiceReference.Tests;
 
 // Starts the stand-in in-process on a free port of 127.0.0.1 with its shipped data, and reaches it the two ways
-// a caller does: part 002's client and a WCF channel of part 001's contract.
+// a caller does: the ObteTro part's client and a WCF channel of the FFGaldavik part's contract.
 public sealed class StandInFixture : IAsyncLifetime
 {
     WebApplication app;
