@@ -157,7 +157,7 @@ namespace ObteTro.FFServiceReference
         }
         
         ObteTro.UserStatus ObteTro.IFFservice.Verify(string email, string encryptedPassword) {
-            return (ObteTro.UserStatus)(int)this.Verify(email, encryptedPassword);
+            return (ObteTro.UserStatus)this.Verify(email, encryptedPassword);
         }
         
         public SupportSymbolResultPoco GetIsSymbolSupported(string symbol) {
