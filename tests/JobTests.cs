@@ -7,7 +7,7 @@ using O = ObteTro.FFServiceReference;
 
 namespace FFServiceReference.Tests;
 
-// One test a job of JOBS.md against the shipped data (stubs/market-data.csv), then the rules the jobs rest on.
+// One test a job (a service operation as a caller uses it) against the shipped data (stubs/market-data.csv), then the rules the jobs rest on.
 public class JobTests : IClassFixture<StandInFixture>
 {
     static readonly DateTime March2 = new(2026, 3, 2), March10 = new(2026, 3, 10), March13 = new(2026, 3, 13);
@@ -24,7 +24,7 @@ public class JobTests : IClassFixture<StandInFixture>
     static double[] Closes(O.MarketRateCollection rates) => rates.Select(r => Math.Round(r.BidClose, 4)).ToArray();
 
     [Fact]
-    public async Task J1_StopAndStartSwitchTheRealtimeFeed()
+    public async Task StopAndStartSwitchTheRealtimeFeed()
     {
         await client.StopAsync();
         Assert.Empty(client.GetRealtimeData());
@@ -33,14 +33,14 @@ public class JobTests : IClassFixture<StandInFixture>
     }
 
     [Fact]
-    public void J2_GetExchangeNamesTheExchangesOfTheData()
+    public void GetExchangeNamesTheExchangesOfTheData()
     {
         Assert.Equal("Forex, NASDAQ", client.GetExchange());
         Assert.Equal("Forex, NASDAQ", channel.GetExchange());
     }
 
     [Fact]
-    public async Task J3_GetRealtimeDataOffersTheLatestBarOfEachSymbol()
+    public async Task GetRealtimeDataOffersTheLatestBarOfEachSymbol()
     {
         var offers = await client.GetRealtimeDataAsync();
         Assert.Equal((1.0902, 1.0904), (offers["EURUSD"].Bid, offers["EURUSD"].Ask));
@@ -48,7 +48,7 @@ public class JobTests : IClassFixture<StandInFixture>
     }
 
     [Fact]
-    public void J4_HistoricalRates()
+    public void HistoricalRates()
     {
         Assert.Equal(new[] { 10, 11, 12, 13 }, client.GetDataFrom("EURUSD", March10, O.Period.Day1).Select(r => r.StartDate.Day));
         Assert.Equal(new[] { 421.00, 420.00, 423.00 }, Closes(client.GetDataNumberOfPoints("MSFT", O.Period.Day1, 3)));
@@ -63,7 +63,7 @@ public class JobTests : IClassFixture<StandInFixture>
     }
 
     [Fact]
-    public async Task J5_ForecastsCarryTheLastChangeOnePeriodAtATime()
+    public async Task ForecastsCarryTheLastChangeOnePeriodAtATime()
     {
         var forecast = await client.forecastForexAsync("EURUSD", O.Period.Day1);
         Assert.Equal(new[] { 14, 15, 16 }, forecast.Select(r => r.StartDate.Day));
@@ -78,7 +78,7 @@ public class JobTests : IClassFixture<StandInFixture>
     }
 
     [Fact]
-    public void J6_HistoricalPredictionsStartAtTheThirdBar()
+    public void HistoricalPredictionsStartAtTheThirdBar()
     {
         var predictions = client.GetHistoricalPredictions("EURUSD", O.Period.Day1);
         Assert.Equal(10, predictions.Count);
@@ -88,7 +88,7 @@ public class JobTests : IClassFixture<StandInFixture>
     }
 
     [Fact]
-    public void J7_DecisionsFollowTheClose()
+    public void DecisionsFollowTheClose()
     {
         var decisions = client.GetDecisions("EURUSD", O.Period.Day1);
         Assert.Equal(11, decisions.Length);
@@ -102,7 +102,7 @@ public class JobTests : IClassFixture<StandInFixture>
     }
 
     [Fact]
-    public void J8_SocialNetPredictionsOnePerSymbol()
+    public void SocialNetPredictionsOnePerSymbol()
     {
         var predictions = client.GetSocialNetPredictions();
         Assert.Equal(new[] { "EURUSD", "MSFT" }, predictions.Select(p => p.Symbol));
@@ -111,7 +111,7 @@ public class JobTests : IClassFixture<StandInFixture>
     }
 
     [Fact]
-    public void J9_ProbabilityOfASymbol()
+    public void ProbabilityOfASymbol()
     {
         var probability = client.GetProbability("MSFT");
         Assert.Equal(("MSFT", 12, March2, March13, new DateTime(2026, 3, 14), 7 / 12.0),
@@ -121,7 +121,7 @@ public class JobTests : IClassFixture<StandInFixture>
     }
 
     [Fact]
-    public void J10_CommentaryOfASymbol()
+    public void CommentaryOfASymbol()
     {
         var commentary = channel.GetCommentaryDataN("MSFT", (int)F.Period.Day1, F.ExchangeNameEnum.NASDAQ, F.InstrumentType.Stock);
         Assert.Equal((419f, 424f, 410f, 424f), (commentary.OneDaySupport, commentary.OneDayResistance, commentary.TenDaysSupport, commentary.TenDaysResistance));
@@ -131,7 +131,7 @@ public class JobTests : IClassFixture<StandInFixture>
     }
 
     [Fact]
-    public void J11_IsSymbolSupported()
+    public void IsSymbolSupported()
     {
         var euro = client.GetIsSymbolSupported("EURUSD");
         Assert.Equal((true, "EURUSD is supported"), (euro.IsSupported, euro.Message));
@@ -141,7 +141,7 @@ public class JobTests : IClassFixture<StandInFixture>
     }
 
     [Fact]
-    public async Task J12_TheAccountCheckRefusesEveryone()
+    public async Task TheAccountCheckRefusesEveryone()
     {
         Assert.Equal(O.UserStatus.Unregistered, await client.VerifyAsync("someone@example.com", "secret"));
         Assert.Equal(F.UserStatus.Unregistered, channel.Verify("someone@example.com", "secret"));
@@ -151,7 +151,7 @@ public class JobTests : IClassFixture<StandInFixture>
     }
 
     [Fact]
-    public async Task J13_MinimumSupportedVersion()
+    public async Task MinimumSupportedVersion()
     {
         Assert.Equal(1, await client.GetMinimumSupportedVersionAsync());
         Assert.Equal(1, channel.GetMinimumSupportedVersion());
